@@ -10,6 +10,7 @@ using System.Runtime.Versioning;
 [assembly: AssemblyCopyright("(c) Telbezo. All rights reserved.")]
 [assembly: AssemblyTrademark("")]
 [assembly: ComVisible(false)]
+[assembly: InternalsVisibleTo("ChkEnc.Tests")]
 
 [assembly: AssemblyVersion("1.0.7619.20672")]
 [assembly: AssemblyFileVersion("1.0.7619.20672")]
