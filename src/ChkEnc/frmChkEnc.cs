@@ -308,7 +308,7 @@ namespace ChkEnc
 							else
 							{
 								convertedText = ChangeEncode(i, drEnc, bs);
-								enc = System.Text.Encoding.UTF8;
+								enc = new System.Text.UTF8Encoding(false);
 							}
 							break;
 						default:
