@@ -25,7 +25,7 @@ namespace ChkEnc.Tests
             typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
         }
 
-        public static DragDropEffects Enter(this frmChkEnc form, IDataObject data)
+        public static DragDropEffects Drag(this frmChkEnc form, IDataObject data)
         {
             var e = new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
             Raise(form, "OnDragEnter", e);
