@@ -25,7 +25,7 @@ namespace ChkEnc.Tests
         {
             using (var form = User.Open())
             {
-                Assert.Equal(DragDropEffects.Copy, form.Drag(new DataObject(DataFormats.FileDrop, new[] { Write("a.txt", Bytes(932)) })));
+                Assert.Equal(DragDropEffects.Copy, form.Drag(new DataObject(DataFormats.FileDrop, new[] { "a.txt" })));
                 Assert.Equal(DragDropEffects.None, form.Drag(new DataObject(DataFormats.Text, "a.txt")));
             }
         }
