@@ -257,16 +257,24 @@ namespace ChkEnc
 				target = Conversions.ToString(lstWaiting.Items[i]);
                 //変換後の文字列
 				convertedText = string.Empty;
-				//ファイルを読み込んでバイト配列へ格納
-				bs = System.IO.File.ReadAllBytes(target);
-
-				//BOMによるエンコーディングの判定
-				drEnc = DetectEncodingFromBOM(bs);
-				//判別できない場合
-				if (Operators.CompareString(drEnc, string.Empty, false) == 0)
+				try
 				{
-					//エンコーディングの判定
-					drEnc = GetCode(bs);
+					//ファイルを読み込んでバイト配列へ格納
+					bs = System.IO.File.ReadAllBytes(target);
+
+					//BOMによるエンコーディングの判定
+					drEnc = DetectEncodingFromBOM(bs);
+					//判別できない場合
+					if (Operators.CompareString(drEnc, string.Empty, false) == 0)
+					{
+						//エンコーディングの判定
+						drEnc = GetCode(bs);
+					}
+				}
+				catch (System.Exception ex) when (ex is System.IO.IOException || ex is System.UnauthorizedAccessException)
+				{
+					// A folder, or a file that cannot be read, is shown as [UNKNOWN].
+					drEnc = string.Empty;
 				}
 				//判別できない場合
 				if (Operators.CompareString(drEnc, string.Empty, false) == 0)

@@ -36,12 +36,13 @@ namespace ChkEnc.Tests
             string ascii = Write("ascii.txt", Encoding.ASCII.GetBytes("plain text\r\n"));
             string sjis = Write("sjis.txt", Bytes(932));
             string euc = Write("euc.txt", Bytes(51932));
+            string folder = Directory.CreateDirectory(Path.Combine(Dir, "folder")).FullName;
             using (var form = User.Open())
             {
-                form.Drop(ascii, sjis, euc);
-                Assert.Equal(new[] { ascii + "[ASCII]", sjis + "[SJIS]" }, form.lstWaiting.Items());
+                form.Drop(folder, ascii, sjis, euc);
+                Assert.Equal(new[] { folder + "[UNKNOWN]", ascii + "[ASCII]", sjis + "[SJIS]" }, form.lstWaiting.Items());
                 Assert.Equal(new[] { euc + "[EUC]" }, form.lstConverted.Items());
-                Assert.Equal(new[] { "3", "2", "1" }, new[] { form.sbrInput.Text, form.sbrWaiting.Text, form.sbrConverted.Text });
+                Assert.Equal(new[] { "4", "3", "1" }, new[] { form.sbrInput.Text, form.sbrWaiting.Text, form.sbrConverted.Text });
             }
             Assert.Equal(Bytes(932), File.ReadAllBytes(euc));
             Assert.Equal(Bytes(51932), File.ReadAllBytes(Path.Combine(Dir, "euc.bak")));
