@@ -341,13 +341,17 @@ namespace ChkEnc
 						if (System.IO.File.Exists(bakFile))
 						{
 							// An existing backup is sent to the Recycle Bin with the shell's
-							// dialogs. If the user cancels, nothing is thrown here.
+							// dialogs. If the user cancels, nothing is thrown here and the backup
+							// stays, so the file is left as it is.
 							My.MyProject.Computer.FileSystem.DeleteFile(bakFile, Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin, Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
 						}
-						// The original is renamed to the backup before the new text is written
-						// under the original name.
-						System.IO.File.Move(target, bakFile);
-						System.IO.File.WriteAllText(target, convertedText, enc);
+						if (!System.IO.File.Exists(bakFile))
+						{
+							// The original is renamed to the backup before the new text is written
+							// under the original name.
+							System.IO.File.Move(target, bakFile);
+							System.IO.File.WriteAllText(target, convertedText, enc);
+						}
 					}
 				}
 				sbrWaiting.Text = Conversions.ToString(lstWaiting.Items.Count);
