@@ -379,8 +379,8 @@ namespace ChkEnc
             //エンコーディング名に応じて文字列へ変換
             if (Operators.CompareString(argEncNames, ENCODE_UTF_16_BE, false) == 0)
             {
-                // throwOnInvalid is true, so malformed bytes throw instead of being replaced. The
-                // BOM bytes are skipped before decoding.
+                // The second argument asks for a BOM, so GetPreamble gives its length, and the BOM
+                // bytes are skipped before decoding. Malformed bytes are replaced, not thrown.
                 targetEnc = new System.Text.UnicodeEncoding(true, true);        //UTF-16BE (BOM付)
                 skipAmount = targetEnc.GetPreamble().Length;
                 result = targetEnc.GetString(bs, skipAmount, bs.Length - skipAmount);
@@ -396,7 +396,7 @@ namespace ChkEnc
                 result = targetEnc.GetString(bs, skipAmount, bs.Length - skipAmount);
             } else if (Operators.CompareString(argEncNames, ENCODE_UTF_8_WITH_BOM, false) == 0)
             {
-                targetEnc = new System.Text.UTF8Encoding(true, true);           //UTF-8 (BOM付)
+                targetEnc = new System.Text.UTF8Encoding(true, false);          //UTF-8 (BOM付)
                 skipAmount = targetEnc.GetPreamble().Length;
                 result = targetEnc.GetString(bs, skipAmount, bs.Length - skipAmount);
             } else if (Operators.CompareString(argEncNames, ENCODE_UTF_32_BE, false) == 0)
