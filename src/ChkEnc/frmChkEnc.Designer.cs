@@ -315,8 +315,8 @@ namespace ChkEnc
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmSheetNm_DragDrop;
-                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmSheetNm_DragEnter;
+                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmChkEnc_DragDrop;
+                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmChkEnc_DragEnter;
                 if (this._lblConverted != null)
                 {
                     this._lblConverted.DragDrop -= DragDropEventHandler;
@@ -340,8 +340,8 @@ namespace ChkEnc
             set
             {
                 System.EventHandler ClickEventHandler = this.cmdExit_Click;
-                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmSheetNm_DragDrop;
-                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmSheetNm_DragEnter;
+                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmChkEnc_DragDrop;
+                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmChkEnc_DragEnter;
                 if (this._cmdExit != null)
                 {
                     this._cmdExit.Click -= ClickEventHandler;
@@ -366,8 +366,8 @@ namespace ChkEnc
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmSheetNm_DragDrop;
-                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmSheetNm_DragEnter;
+                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmChkEnc_DragDrop;
+                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmChkEnc_DragEnter;
                 if (this._lblWaiting != null)
                 {
                     this._lblWaiting.DragDrop -= DragDropEventHandler;
@@ -402,8 +402,8 @@ namespace ChkEnc
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmSheetNm_DragDrop;
-                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmSheetNm_DragEnter;
+                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmChkEnc_DragDrop;
+                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmChkEnc_DragEnter;
                 if (this._lstWaiting != null)
                 {
                     this._lstWaiting.DragDrop -= DragDropEventHandler;
@@ -426,8 +426,8 @@ namespace ChkEnc
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmSheetNm_DragDrop;
-                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmSheetNm_DragEnter;
+                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmChkEnc_DragDrop;
+                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmChkEnc_DragEnter;
                 if (this._lstConverted != null)
                 {
                     this._lstConverted.DragDrop -= DragDropEventHandler;
@@ -451,8 +451,8 @@ namespace ChkEnc
             set
             {
                 System.EventHandler ClickEventHandler = this.cmdWaiting_Click;
-                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmSheetNm_DragDrop;
-                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmSheetNm_DragEnter;
+                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmChkEnc_DragDrop;
+                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmChkEnc_DragEnter;
                 if (this._cmdCopyWaiting != null)
                 {
                     this._cmdCopyWaiting.Click -= ClickEventHandler;
@@ -478,8 +478,8 @@ namespace ChkEnc
             set
             {
                 System.EventHandler ClickEventHandler = this.cmdWaiting_Click;
-                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmSheetNm_DragDrop;
-                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmSheetNm_DragEnter;
+                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmChkEnc_DragDrop;
+                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmChkEnc_DragEnter;
                 if (this._cmdCopyConverted != null)
                 {
                     this._cmdCopyConverted.Click -= ClickEventHandler;
@@ -553,8 +553,8 @@ namespace ChkEnc
             set
             {
                 System.EventHandler ClickEventHandler = this.cmdFolder_Click;
-                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmSheetNm_DragDrop;
-                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmSheetNm_DragEnter;
+                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmChkEnc_DragDrop;
+                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmChkEnc_DragEnter;
                 if (this._cmdFolderWaiting != null)
                 {
                     this._cmdFolderWaiting.Click -= ClickEventHandler;
@@ -580,8 +580,8 @@ namespace ChkEnc
             set
             {
                 System.EventHandler ClickEventHandler = this.cmdFolder_Click;
-                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmSheetNm_DragDrop;
-                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmSheetNm_DragEnter;
+                System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmChkEnc_DragDrop;
+                System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmChkEnc_DragEnter;
                 if (this._cmdFolderConverted != null)
                 {
                     this._cmdFolderConverted.Click -= ClickEventHandler;

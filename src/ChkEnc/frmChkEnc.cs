@@ -28,18 +28,18 @@ namespace ChkEnc
 		{
 			// Form events are wired here. Child controls get their drag handlers through the
 			// property setters that InitializeComponent triggers.
-			DragEnter += frmSheetNm_DragEnter;
+			DragEnter += frmChkEnc_DragEnter;
 			Load += frmChkEnc_Load;
-			DragDrop += frmSheetNm_DragDrop;
-			KeyDown += frmSheetNm_KeyDown;
-			FormClosing += frmSheetNm_FormClosing;
+			DragDrop += frmChkEnc_DragDrop;
+			KeyDown += frmChkEnc_KeyDown;
+			FormClosing += frmChkEnc_FormClosing;
 			InitializeComponent();
 		}
 
         /// <summary>
         /// フォーム・イベント。キー押下
         /// </summary>
-		private void frmSheetNm_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void frmChkEnc_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			frmAbout objfrmAbout;
 			switch (e.KeyCode)
@@ -148,7 +148,7 @@ namespace ChkEnc
         /// <summary>
         /// フォーム・イベント。クローズ
         /// </summary>
-		private void frmSheetNm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void frmChkEnc_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
             //ウィンドウサイズ
 			if (WindowState == System.Windows.Forms.FormWindowState.Normal)
@@ -182,7 +182,7 @@ namespace ChkEnc
         /// <summary>
         ///  フォーム・イベント。ドラッグ・エンター
         /// </summary>
-		private void frmSheetNm_DragEnter(object sender, System.Windows.Forms.DragEventArgs e)
+		private void frmChkEnc_DragEnter(object sender, System.Windows.Forms.DragEventArgs e)
 		{
             //ステータス行
 			sbrStatus.Text = STATUS_INIT;
@@ -200,7 +200,7 @@ namespace ChkEnc
         /// <summary>
         ///  フォーム・イベント。ドラッグ・ドロップ
         /// </summary>
-		private void frmSheetNm_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
+		private void frmChkEnc_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
 			string[] fileName;
 			byte[] bs;
