@@ -450,7 +450,7 @@ namespace ChkEnc
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler ClickEventHandler = this.cmdWaiting_Click;
+                System.EventHandler ClickEventHandler = this.cmdCopy_Click;
                 System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmChkEnc_DragDrop;
                 System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmChkEnc_DragEnter;
                 if (this._cmdCopyWaiting != null)
@@ -477,7 +477,7 @@ namespace ChkEnc
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler ClickEventHandler = this.cmdWaiting_Click;
+                System.EventHandler ClickEventHandler = this.cmdCopy_Click;
                 System.Windows.Forms.DragEventHandler DragDropEventHandler = this.frmChkEnc_DragDrop;
                 System.Windows.Forms.DragEventHandler DragEnterEventHandler = this.frmChkEnc_DragEnter;
                 if (this._cmdCopyConverted != null)

@@ -679,7 +679,7 @@ namespace ChkEnc
         /// <summary>
         /// ボタン・イベント。[コピー]クリック
         /// </summary>
-		private void cmdWaiting_Click(object sender, System.EventArgs e)
+		private void cmdCopy_Click(object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.Button Button;
 			string parseText;
