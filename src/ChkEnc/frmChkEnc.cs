@@ -287,40 +287,37 @@ namespace ChkEnc
 				{
 					// Matches whichever radio button is checked. One of them is always set on
 					// load.
-					switch (true)
+					if (rbtSJIS.Checked)
 					{
-						case var @case when @case == System.Convert.ToBoolean(rbtSJIS.Checked):
-							// A file already in the chosen encoding, or plain ASCII, is only
-							// tagged and left in the waiting list.
-							if (Operators.CompareString(drEnc, ENCODE_SJIS, false) == 0 | Operators.CompareString(drEnc, ENCODE_ASCII, false) == 0)
-							{
-								//未処理ファイルに[変換対象外のエンコード名]
-								lstWaiting.Items[i] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(lstWaiting.Items[i], "["), drEnc), "]");
-								i = i + 1;
-							}
-							else
-							{
-								// ChangeEncode moves the entry to the converted list even when
-								// only checking, so that list shows what would be converted.
-								convertedText = ChangeEncode(i, drEnc, bs);
-								enc = System.Text.Encoding.GetEncoding("shift_jis");
-							}
-							break;
-						case var case1 when case1 == System.Convert.ToBoolean(rbtUTF8.Checked):
-							if (Operators.CompareString(drEnc, ENCODE_UTF_8_WITHOUT_BOM, false) == 0 | Operators.CompareString(drEnc, ENCODE_ASCII, false) == 0)
-							{
-								//未処理ファイルに[変換対象外のエンコード名]
-								lstWaiting.Items[i] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(lstWaiting.Items[i], "["), drEnc), "]");
-								i = i + 1;
-							}
-							else
-							{
-								convertedText = ChangeEncode(i, drEnc, bs);
-								enc = new System.Text.UTF8Encoding(false);
-							}
-							break;
-						default:
-							break;
+						// A file already in the chosen encoding, or plain ASCII, is only
+						// tagged and left in the waiting list.
+						if (Operators.CompareString(drEnc, ENCODE_SJIS, false) == 0 | Operators.CompareString(drEnc, ENCODE_ASCII, false) == 0)
+						{
+							//未処理ファイルに[変換対象外のエンコード名]
+							lstWaiting.Items[i] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(lstWaiting.Items[i], "["), drEnc), "]");
+							i = i + 1;
+						}
+						else
+						{
+							// ChangeEncode moves the entry to the converted list even when
+							// only checking, so that list shows what would be converted.
+							convertedText = ChangeEncode(i, drEnc, bs);
+							enc = System.Text.Encoding.GetEncoding("shift_jis");
+						}
+					}
+					else if (rbtUTF8.Checked)
+					{
+						if (Operators.CompareString(drEnc, ENCODE_UTF_8_WITHOUT_BOM, false) == 0 | Operators.CompareString(drEnc, ENCODE_ASCII, false) == 0)
+						{
+							//未処理ファイルに[変換対象外のエンコード名]
+							lstWaiting.Items[i] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(lstWaiting.Items[i], "["), drEnc), "]");
+							i = i + 1;
+						}
+						else
+						{
+							convertedText = ChangeEncode(i, drEnc, bs);
+							enc = new System.Text.UTF8Encoding(false);
+						}
 					}
 					//チェックのみの場合と変換できない場合以外
 					if (!chkCheckOnly.Checked & !(Operators.CompareString(convertedText, string.Empty, false) == 0))
@@ -793,20 +790,9 @@ namespace ChkEnc
             {
                 // The CheckBox is not in this list, so it stays enabled during processing. The
                 // radio buttons sit inside the GroupBox, so they are disabled along with it.
-                switch (true)
+                if (ctl is System.Windows.Forms.ListBox || ctl is System.Windows.Forms.Button || ctl is System.Windows.Forms.RadioButton || ctl is System.Windows.Forms.GroupBox)
                 {
-                    case var case1 when case1 == ctl is System.Windows.Forms.ListBox:
-                        ctl.Enabled = blnCondition;
-                        break;
-                    case var case2 when case2 == ctl is System.Windows.Forms.Button:
-                        ctl.Enabled = blnCondition;
-                        break;
-                    case var case3 when case3 == ctl is System.Windows.Forms.RadioButton:
-                        ctl.Enabled = blnCondition;
-                        break;
-                    case var case4 when case4 == ctl is System.Windows.Forms.GroupBox:
-                        ctl.Enabled = blnCondition;
-                        break;
+                    ctl.Enabled = blnCondition;
                 }
             }
             // Lets the disabled controls and the wait cursor repaint before the long file loop
