@@ -372,52 +372,51 @@ namespace ChkEnc
 
             //結果
             result = string.Empty;
-			string argEncNames = encName;
             //エンコーディング名に応じて文字列へ変換
-            if (Operators.CompareString(argEncNames, ENCODE_UTF_16_BE, false) == 0)
+            if (Operators.CompareString(encName, ENCODE_UTF_16_BE, false) == 0)
             {
                 // The second argument asks for a BOM, so GetPreamble gives its length, and the BOM
                 // bytes are skipped before decoding. Malformed bytes are replaced, not thrown.
                 targetEnc = new System.Text.UnicodeEncoding(true, true);        //UTF-16BE (BOM付)
                 skipAmount = targetEnc.GetPreamble().Length;
                 result = targetEnc.GetString(bs, skipAmount, bs.Length - skipAmount);
-            } else if (Operators.CompareString(argEncNames, ENCODE_UTF_32_LE, false) == 0)
+            } else if (Operators.CompareString(encName, ENCODE_UTF_32_LE, false) == 0)
             {
                 targetEnc = new System.Text.UTF32Encoding(false, true);         //UTF-32LE (BOM付)
                 skipAmount = targetEnc.GetPreamble().Length;
                 result = targetEnc.GetString(bs, skipAmount, bs.Length - skipAmount);
-            } else if (Operators.CompareString(argEncNames, ENCODE_UTF_16_LE, false) == 0)
+            } else if (Operators.CompareString(encName, ENCODE_UTF_16_LE, false) == 0)
             {
                 targetEnc = new System.Text.UnicodeEncoding(false, true);       //UTF-16LE (BOM付)
                 skipAmount = targetEnc.GetPreamble().Length;
                 result = targetEnc.GetString(bs, skipAmount, bs.Length - skipAmount);
-            } else if (Operators.CompareString(argEncNames, ENCODE_UTF_8_WITH_BOM, false) == 0)
+            } else if (Operators.CompareString(encName, ENCODE_UTF_8_WITH_BOM, false) == 0)
             {
                 targetEnc = new System.Text.UTF8Encoding(true, false);          //UTF-8 (BOM付)
                 skipAmount = targetEnc.GetPreamble().Length;
                 result = targetEnc.GetString(bs, skipAmount, bs.Length - skipAmount);
-            } else if (Operators.CompareString(argEncNames, ENCODE_UTF_32_BE, false) == 0)
+            } else if (Operators.CompareString(encName, ENCODE_UTF_32_BE, false) == 0)
             {
                 targetEnc = new System.Text.UTF32Encoding(true, true);          //UTF-32BE (BOM付)
                 skipAmount = targetEnc.GetPreamble().Length;
                 result = targetEnc.GetString(bs, skipAmount, bs.Length - skipAmount);
-            } else if (Operators.CompareString(argEncNames, ENCODE_ASCII, false) == 0)
+            } else if (Operators.CompareString(encName, ENCODE_ASCII, false) == 0)
             {
                 targetEnc = System.Text.Encoding.ASCII;     //ASCII
                 result = targetEnc.GetString(bs);
-            } else if (Operators.CompareString(argEncNames, ENCODE_JIS, false) == 0)
+            } else if (Operators.CompareString(encName, ENCODE_JIS, false) == 0)
             {
                 targetEnc = System.Text.Encoding.GetEncoding(50220);	//ISO-2022-JP
                 result = targetEnc.GetString(bs);
-            } else if (Operators.CompareString(argEncNames, ENCODE_EUC, false) == 0)
+            } else if (Operators.CompareString(encName, ENCODE_EUC, false) == 0)
             {
                 targetEnc = System.Text.Encoding.GetEncoding(51932);	//EUC-JP
                 result = targetEnc.GetString(bs);
-            } else if (Operators.CompareString(argEncNames, ENCODE_SJIS, false) == 0)
+            } else if (Operators.CompareString(encName, ENCODE_SJIS, false) == 0)
             {
                 targetEnc = System.Text.Encoding.GetEncoding(932);		//Shift-jis
                 result = targetEnc.GetString(bs);
-            } else if (Operators.CompareString(argEncNames, ENCODE_UTF_8_WITHOUT_BOM, false) == 0)
+            } else if (Operators.CompareString(encName, ENCODE_UTF_8_WITHOUT_BOM, false) == 0)
             {
                 targetEnc = System.Text.Encoding.UTF8;		//UTF-8
                 result = targetEnc.GetString(bs);
