@@ -691,23 +691,16 @@ namespace ChkEnc
 			{
                 //未処理ファイルの[コピー]
 				case "cmdCopyWaiting":
-					// checked makes an overflow in the loop counter throw instead of wrapping.
-					checked
+					for (i = 0; i <= lstWaiting.Items.Count - 1; i++)
 					{
-						for (i = 0; i <= lstWaiting.Items.Count - 1; i++)
-						{
-							parseText = Conversions.ToString(Operators.ConcatenateObject(parseText, Operators.ConcatenateObject(lstWaiting.Items[i], "\r\n")));
-						}
+						parseText = Conversions.ToString(Operators.ConcatenateObject(parseText, Operators.ConcatenateObject(lstWaiting.Items[i], "\r\n")));
 					}
 					break;
 				//変換済たファイル名の[コピー]
 				case "cmdCopyConverted":
-					checked
+                    for (intCnt = 0; intCnt <= lstConverted.Items.Count - 1; intCnt++)
 					{
-                        for (intCnt = 0; intCnt <= lstConverted.Items.Count - 1; intCnt++)
-						{
-							parseText = Conversions.ToString(Operators.ConcatenateObject(parseText, Operators.ConcatenateObject(lstConverted.Items[intCnt], "\r\n")));
-						}
+						parseText = Conversions.ToString(Operators.ConcatenateObject(parseText, Operators.ConcatenateObject(lstConverted.Items[intCnt], "\r\n")));
 					}
 					break;
 			}
