@@ -320,7 +320,7 @@ namespace ChkEnc
 						}
 					}
 					//チェックのみの場合と変換できない場合以外
-					if (!chkCheckOnly.Checked & !(Operators.CompareString(convertedText, string.Empty, false) == 0))
+					if (!chkCheckOnly.Checked & Operators.CompareString(convertedText, string.Empty, false) != 0)
 					{
 						folder = System.IO.Path.GetDirectoryName(target);
 						fileNameW = System.IO.Path.GetFileNameWithoutExtension(target);
